@@ -1,7 +1,8 @@
 using System;
+using UnityEngine;
 
 [System.Serializable]
-public class OrientationManager : global::UnityEngine.MonoBehaviour
+public class OrientationManager : MonoBehaviour
 {
     public OrientationManager ()
     {
@@ -17,18 +18,18 @@ public class OrientationManager : global::UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void Update ()
     {
-        if (global::UnityEngine.Input.deviceOrientation == global::UnityEngine.DeviceOrientation.LandscapeLeft) {
-            global::UnityEngine.Shader.SetGlobalFloat("_isPortrait", (float)0);
-        } else if (global::UnityEngine.Input.deviceOrientation == global::UnityEngine.DeviceOrientation.LandscapeRight) {
-            global::UnityEngine.Shader.SetGlobalFloat("_isPortrait", (float)0);
-        } else if (global::UnityEngine.Input.deviceOrientation == global::UnityEngine.DeviceOrientation.Portrait) {
-            global::UnityEngine.Shader.SetGlobalFloat("_isPortrait", (float)1);
-        } else if (global::UnityEngine.Input.deviceOrientation == global::UnityEngine.DeviceOrientation.PortraitUpsideDown) {
-            global::UnityEngine.Shader.SetGlobalFloat("_isPortrait", (float)1);
+        if (Input.deviceOrientation == DeviceOrientation.LandscapeLeft) {
+            Shader.SetGlobalFloat("_isPortrait", (float)0);
+        } else if (Input.deviceOrientation == DeviceOrientation.LandscapeRight) {
+            Shader.SetGlobalFloat("_isPortrait", (float)0);
+        } else if (Input.deviceOrientation == DeviceOrientation.Portrait) {
+            Shader.SetGlobalFloat("_isPortrait", (float)1);
+        } else if (Input.deviceOrientation == DeviceOrientation.PortraitUpsideDown) {
+            Shader.SetGlobalFloat("_isPortrait", (float)1);
         }
         // On Android the back button reports as the escape key, so this also quits from back.
-        if (global::UnityEngine.Input.GetKey("escape")) {
-            global::UnityEngine.Application.Quit();
+        if (Input.GetKey("escape")) {
+            Application.Quit();
         }
     }
     public virtual void Main ()
