@@ -19,13 +19,13 @@ public class OrientationManager : MonoBehaviour
     public virtual void Update ()
     {
         if (Input.deviceOrientation == DeviceOrientation.LandscapeLeft) {
-            Shader.SetGlobalFloat("_isPortrait", (float)0);
+            Shader.SetGlobalFloat("_isPortrait", 0);
         } else if (Input.deviceOrientation == DeviceOrientation.LandscapeRight) {
-            Shader.SetGlobalFloat("_isPortrait", (float)0);
+            Shader.SetGlobalFloat("_isPortrait", 0);
         } else if (Input.deviceOrientation == DeviceOrientation.Portrait) {
-            Shader.SetGlobalFloat("_isPortrait", (float)1);
+            Shader.SetGlobalFloat("_isPortrait", 1);
         } else if (Input.deviceOrientation == DeviceOrientation.PortraitUpsideDown) {
-            Shader.SetGlobalFloat("_isPortrait", (float)1);
+            Shader.SetGlobalFloat("_isPortrait", 1);
         }
         // On Android the back button reports as the escape key, so this also quits from back.
         if (Input.GetKey("escape")) {
